@@ -720,6 +720,7 @@ namespace AndOrXor
                     pGraphics.Dispose();
                 }
             }
+            img.Dispose();
         }
 
     }

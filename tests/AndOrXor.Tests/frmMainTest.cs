@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -127,6 +128,16 @@ namespace AndOrXor.Tests
             Assert.AreEqual("HiScore:365", Get<ToolStripStatusLabel>("tslbHiScore").Text);
             StringAssert.Contains("play st007.mp3", Sounds());
             Assert.IsTrue(Get<Timer>("timerChangeImage").Enabled);
+
+            //絵を何度切り替えても、読み込んだ絵のメモリは残らない
+            string strImage = Path.Combine(Path.GetTempPath(), "andor_large.jpg");
+            using (Bitmap bmp = new Bitmap(4000, 3000)) bmp.Save(strImage, ImageFormat.Jpeg);
+            MethodInfo mi = typeof(frmMain).GetMethod("SetImageList", BindingFlags.NonPublic | BindingFlags.Instance);
+            long lBefore = Process.GetCurrentProcess().WorkingSet64;
+            for (int i = 0; i < 10; i++) mi.Invoke(m_frm, new object[] { il, strImage });
+            long lGrowth = Process.GetCurrentProcess().WorkingSet64 - lBefore;
+            File.Delete(strImage);
+            Assert.Less(lGrowth, 200L << 20);
         }
 
         [Test]
