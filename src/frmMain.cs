@@ -54,8 +54,8 @@ namespace AndOrXor
             //サウンドプレイヤ
             m_MediaPlayerBGM = new WindowsMediaPlayer();
             m_MediaPlayerSE = new WindowsMediaPlayer();
-            ((IWMPPlayer4)m_MediaPlayerBGM).settings.volume = 10;
-            ((IWMPPlayer4)m_MediaPlayerSE).settings.volume = 100;
+            m_MediaPlayerBGM.settings.volume = 10;
+            m_MediaPlayerSE.settings.volume = 100;
 
             m_ImageList = new ImageList();
 
@@ -125,8 +125,8 @@ namespace AndOrXor
         //ゲーム開始
         private void menuStart_Click(object sender, EventArgs e)
         {
-            ((IWMPPlayer4)m_MediaPlayerBGM).controls.stop();
-            ((IWMPPlayer4)m_MediaPlayerSE).controls.stop();
+            m_MediaPlayerBGM.controls.stop();
+            m_MediaPlayerSE.controls.stop();
 
             //難易度設定
             frmSelectMode frmSelect = new frmSelectMode();
@@ -173,14 +173,14 @@ namespace AndOrXor
             // and only during play.
             if (menuSoundON.Checked == false)
             {
-                ((IWMPPlayer4)m_MediaPlayerSE).controls.stop();
-                ((IWMPPlayer4)m_MediaPlayerBGM).controls.stop();
+                m_MediaPlayerSE.controls.stop();
+                m_MediaPlayerBGM.controls.stop();
             }
             else
             {
                 if (m_bPlaingNow)
                 {
-                    ((IWMPPlayer4)m_MediaPlayerBGM).URL = m_strCurrentBGM;
+                    m_MediaPlayerBGM.URL = m_strCurrentBGM;
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace AndOrXor
             // The effect player is stopped after the new track starts, cutting off any effect
             // still playing from the previous stage.
             PlaySound(mp3[rnd2.Next(mp3.Length)], 0);
-            ((IWMPPlayer4)m_MediaPlayerSE).controls.stop();
+            m_MediaPlayerSE.controls.stop();
         }
 
         //1プレイ終了
@@ -459,7 +459,7 @@ namespace AndOrXor
             if (dElapsedTime >= c_iLimitTime)
             {
                 timer.Enabled = false;
-                ((IWMPPlayer4)m_MediaPlayerBGM).controls.stop();
+                m_MediaPlayerBGM.controls.stop();
                 PlaySound("muci_bara_07.mp3", 0);
                 StageEnd(false);
             }
@@ -657,14 +657,14 @@ namespace AndOrXor
             strSoundDir = Path.Combine(strSoundDir, "sounds");
             if (iType == 0)
             {
-                ((IWMPPlayer4)m_MediaPlayerBGM).URL = Path.Combine(strSoundDir, strFile);
+                m_MediaPlayerBGM.URL = Path.Combine(strSoundDir, strFile);
                 // Remembered so turning sound back on can replay this track. Nothing is stored
                 // while sound is off, since the method returns first.
-                m_strCurrentBGM = ((IWMPPlayer4)m_MediaPlayerBGM).URL;
+                m_strCurrentBGM = m_MediaPlayerBGM.URL;
             }
             else
             {
-                ((IWMPPlayer4)m_MediaPlayerSE).URL = Path.Combine(strSoundDir, strFile);
+                m_MediaPlayerSE.URL = Path.Combine(strSoundDir, strFile);
             }
         }
         #endregion

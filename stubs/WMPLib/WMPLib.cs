@@ -15,14 +15,7 @@ namespace WMPLib
         void stop();
     }
 
-    public interface IWMPPlayer4
-    {
-        string URL { get; set; }
-        IWMPSettings settings { get; }
-        IWMPControls controls { get; }
-    }
-
-    public class WindowsMediaPlayer : IWMPPlayer4, IWMPSettings, IWMPControls
+    public class WindowsMediaPlayer : IWMPSettings, IWMPControls
     {
         private string m_strURL = "";
 
