@@ -251,7 +251,7 @@ namespace AndOrXor
             }
 
             //パネル数とレベルの割合から、ランダムに裏返すパネルを決める
-            double dRatio = (double)(m_lstPannel.Count) / (double)m_iLevel;
+            double dRatio = (double)m_lstPannel.Count / m_iLevel;
             // Scrambles the solved board by tapping one random tile in each of m_iLevel
             // consecutive index ranges. Each tap is its own inverse and order does not matter, so
             // the same taps solve it, and m_iHint lists them. For 25 tiles at level 3 the ranges
@@ -318,7 +318,7 @@ namespace AndOrXor
             double dElapsedTime = m_StopWatch.ElapsedMilliseconds / 1000.0;
             // A tick can land slightly past the limit, and the cap keeps the time base from going
             // negative.
-            if (dElapsedTime > 60.0) dElapsedTime = 60.0;
+            if (dElapsedTime > c_iLimitTime) dElapsedTime = c_iLimitTime;
 
 
             //スコア算出
@@ -511,7 +511,6 @@ namespace AndOrXor
         private void bt_Hover(object sender, EventArgs e)
         {
             Button bt = (Button)sender;
-            Point ptTag = (Point)bt.Tag;
             bt.FlatAppearance.BorderSize = 2;
             bt.FlatAppearance.BorderColor = Color.White;
             bt.Refresh();
@@ -520,7 +519,6 @@ namespace AndOrXor
         private void bt_Leave(object sender, EventArgs e)
         {
             Button bt = (Button)sender;
-            Point ptTag = (Point)bt.Tag;
             bt.FlatAppearance.BorderSize = 0;
             bt.FlatAppearance.BorderColor = Color.White;
         }
