@@ -41,7 +41,7 @@ namespace AndOrXor
             this.menuVersion = new System.Windows.Forms.ToolStripMenuItem();
             this.menuRetry = new System.Windows.Forms.ToolStripMenuItem();
             this.menuPlayStop = new System.Windows.Forms.ToolStripMenuItem();
-            this.サウンドMToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuOptions = new System.Windows.Forms.ToolStripMenuItem();
             this.menuSound = new System.Windows.Forms.ToolStripMenuItem();
             this.menuSoundON = new System.Windows.Forms.ToolStripMenuItem();
             this.背景画像IToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -94,7 +94,7 @@ namespace AndOrXor
             this.menuHelpTop,
             this.menuRetry,
             this.menuPlayStop,
-            this.サウンドMToolStripMenuItem});
+            this.menuOptions});
             this.menuStrip.Location = new System.Drawing.Point(0, 565);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Padding = new System.Windows.Forms.Padding(0, 3, 0, 3);
@@ -189,17 +189,17 @@ namespace AndOrXor
             this.menuPlayStop.ToolTipText = "Give up! (F9 key)";
             this.menuPlayStop.Click += new System.EventHandler(this.menuPlayStop_Click);
             // 
-            // サウンドMToolStripMenuItem
+            // menuOptions
             // 
-            this.サウンドMToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuOptions.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuSound,
             this.背景画像IToolStripMenuItem,
             this.ヒント表示HToolStripMenuItem});
-            this.サウンドMToolStripMenuItem.Image = global::AndOrXor.Properties.Resources.OptionsHS;
-            this.サウンドMToolStripMenuItem.Name = "サウンドMToolStripMenuItem";
-            this.サウンドMToolStripMenuItem.Size = new System.Drawing.Size(109, 21);
-            this.サウンドMToolStripMenuItem.Text = "オプション(&O)";
-            this.サウンドMToolStripMenuItem.ToolTipText = "Options";
+            this.menuOptions.Image = global::AndOrXor.Properties.Resources.OptionsHS;
+            this.menuOptions.Name = "menuOptions";
+            this.menuOptions.Size = new System.Drawing.Size(109, 21);
+            this.menuOptions.Text = "オプション(&O)";
+            this.menuOptions.ToolTipText = "Options";
             // 
             // menuSound
             // 
@@ -366,7 +366,7 @@ namespace AndOrXor
         private System.Windows.Forms.ToolStripMenuItem menuRetry;
         private System.Windows.Forms.ToolStripMenuItem menuVersion;
         private System.Windows.Forms.ToolStripMenuItem menuPlayStop;
-        private System.Windows.Forms.ToolStripMenuItem サウンドMToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem menuOptions;
         private System.Windows.Forms.ToolStripMenuItem menuSound;
         private System.Windows.Forms.Timer timerChangeImage;
         private System.Windows.Forms.ToolStripMenuItem menuSoundON;
