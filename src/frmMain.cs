@@ -24,7 +24,7 @@ namespace AndOrXor
 
         private List<bool> m_lstPannel;
         private List<bool> m_lstPannelSave;
-        private List<int> m_iHint;
+        private List<int> m_lstHint;
         private int m_iPannelCols;
         private int m_iPannelRows;
         private Stopwatch m_StopWatch;
@@ -243,8 +243,8 @@ namespace AndOrXor
             //パネルの初期化
             m_lstPannel = new List<bool>();
             m_lstPannel.Clear();
-            m_iHint = new List<int>();
-            m_iHint.Clear();
+            m_lstHint = new List<int>();
+            m_lstHint.Clear();
             for (int i = 0; i < m_iPannelCols * m_iPannelRows; i++)
             {
                 m_lstPannel.Add(true);
@@ -254,7 +254,7 @@ namespace AndOrXor
             double dRatio = (double)m_lstPannel.Count / m_iLevel;
             // Scrambles the solved board by tapping one random tile in each of m_iLevel
             // consecutive index ranges. Each tap is its own inverse and order does not matter, so
-            // the same taps solve it, and m_iHint lists them. For 25 tiles at level 3 the ranges
+            // the same taps solve it, and m_lstHint lists them. For 25 tiles at level 3 the ranges
             // are 0–7, 8–15 and 16–24. At level 7 there are six ranges of 3 and a last one of 7.
             int iCurrentPanelIndex = 0;
             Random rnd = new Random(DateTime.Now.Millisecond);
@@ -268,7 +268,7 @@ namespace AndOrXor
                     iTarget = m_lstPannel.Count - iCurrentPanelIndex;
                 }
                 int iTargetPanel = iCurrentPanelIndex + rnd.Next(iTarget);
-                m_iHint.Add(iTargetPanel);
+                m_lstHint.Add(iTargetPanel);
                 iCurrentPanelIndex += iTarget;
                 CrossReversePannel(m_lstPannel, m_iPannelCols, new Point(iTargetPanel % m_iPannelCols, iTargetPanel / m_iPannelRows));
             }
@@ -450,7 +450,7 @@ namespace AndOrXor
                 int iCal = (int)dElapsedTime / iTimePerLevel;
                 for (int iCnt = 0; iCnt < iCal; iCnt++)
                 {
-                    int iPanelIndex = m_iHint[iCnt];
+                    int iPanelIndex = m_lstHint[iCnt];
                     tableLayoutPanel.Controls[iPanelIndex].Text = "○";
                 }
             }
@@ -700,8 +700,8 @@ namespace AndOrXor
             {
                 for (int j = 0; j < m_iPannelCols; j++)
                 {
-                    Bitmap bmq = new Bitmap(iColSize, iRowSize);
-                    Graphics pGraphics = Graphics.FromImage(bmq);
+                    Bitmap bmp = new Bitmap(iColSize, iRowSize);
+                    Graphics pGraphics = Graphics.FromImage(bmp);
                     pGraphics.TextRenderingHint = TextRenderingHint.SystemDefault;
                     // SourceCopy overwrites the blank bitmap instead of blending into it.
                     pGraphics.CompositingMode = CompositingMode.SourceCopy;
@@ -713,7 +713,7 @@ namespace AndOrXor
                     Rectangle sourceRect = new Rectangle(pt.X, pt.Y, iWidth, iHeight);
                     pGraphics.DrawImage(img, new Rectangle(0, 0, iColSize, iRowSize), sourceRect, GraphicsUnit.Pixel);
 
-                    il.Images.Add(j + ":" + i, bmq);
+                    il.Images.Add(j + ":" + i, bmp);
 
                     pGraphics.Dispose();
                 }

@@ -98,7 +98,7 @@ namespace AndOrXor.Tests
                 m_lstHiScoreShown.Add(f.lblHiScore.Visible);
                 (f.btnOK.Enabled ? f.btnOK : f.btnClose).PerformClick();
             });
-            foreach (int i in Get<List<int>>("m_iHint").ToList()) Tile(i).PerformClick();
+            foreach (int i in Get<List<int>>("m_lstHint").ToList()) Tile(i).PerformClick();
         }
 
         private void Wait(double dSeconds)
@@ -151,7 +151,7 @@ namespace AndOrXor.Tests
 
             Start(f => f.rbProfessional);
             Assert.AreEqual(7, Get<int>("m_iLevel"));
-            Assert.AreEqual(7, Get<List<int>>("m_iHint").Count);
+            Assert.AreEqual(7, Get<List<int>>("m_lstHint").Count);
             Assert.IsTrue(Get<List<bool>>("m_lstPannel").Contains(false));
             Assert.IsTrue(Get<TableLayoutPanel>("tableLayoutPanel").Enabled);
             Assert.IsTrue(Get<ToolStripMenuItem>("menuRetry").Enabled);
@@ -183,7 +183,7 @@ namespace AndOrXor.Tests
         {
             Start(f => f.rbProfessional);
             Answer<frmScoreBoard>(f => { m_lstBoard.Add(f); f.btnOK.PerformClick(); });
-            int iFirstHint = Get<List<int>>("m_iHint")[0];
+            int iFirstHint = Get<List<int>>("m_lstHint")[0];
             ToolStripStatusLabel tslbTime = Get<ToolStripStatusLabel>("tslbElapsedTime");
 
             //60 / 7 = 8 秒ごとにヒントが1つ
